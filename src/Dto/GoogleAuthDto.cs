@@ -1,0 +1,7 @@
+namespace Models.Dto
+{
+    public class GoogleAuthDto
+    {
+        public string Token { get; set; }
+    }
+}
