@@ -1,4 +1,4 @@
-using Models.Db.Configuration;
+using Models.Db.Config;
 
 namespace Models
 {
@@ -12,7 +12,7 @@ namespace Models
         public string ApiBaseUrl { get; set; }
         public string InviteUserPassword { get; set; }
         /// <summary>
-        /// Jwt type comes from Models.Db.Configuration.
+        /// Jwt type comes from Models.Db.Config.
         /// </summary>
         public Jwt Jwt {  get; set; }
         public GCSConfigOptions GCPBucketConfig { get; set; }

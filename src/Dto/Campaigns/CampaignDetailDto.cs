@@ -35,12 +35,12 @@ namespace Models.Dto.Campaigns
         public string DisplayStartDateTime { get; set; }
         public DateTime? EndDateTime { get; set; }
         public long? EmailTemplateId { get; set; }
-        public TemplateDto EmailTemplate { get; set; }
+        public TemplateDetailDto EmailTemplate { get; set; }
         public long? EmailConfigId { get; set; }
         public ConfigurationDto EmailConfig { get; set; }
         public AudienceType AudienceType { get; set; }
         public long? SMSTemplateId { get; set; }
-        public TemplateDto SMSTemplate { get; set; }
+        public TemplateDetailDto SMSTemplate { get; set; }
         public long? SMSConfigId { get; set; }
         public ConfigurationDto SMSConfig { get; set; }
 

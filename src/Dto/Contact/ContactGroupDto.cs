@@ -27,7 +27,7 @@ namespace Models.Dto.Contact
         /// Lower-case property name; its serialized JSON name follows whatever naming policy the
         /// serializer uses.
         /// </summary>
-        public ContactsDto contactDetail { get; set; }
+        public ContactDto contactDetail { get; set; }
         
     }
 }

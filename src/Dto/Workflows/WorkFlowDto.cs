@@ -25,7 +25,7 @@ namespace Models.Dto.Workflows
         public long Id { get; set; }
         public long? WorkFlowId { get; set; }
         public long? TemplateId { get; set; }
-        public TemplateDto Template { get; set; }
+        public TemplateDetailDto Template { get; set; }
         /// <summary>
         /// EmailId pairs with EmailConfiguration; SMSConfigurationId pairs with SMSConfiguration.
         /// </summary>
