@@ -7,10 +7,7 @@ namespace Models.Db.Roles
     /// </summary>
     public class RoleAccess : BaseModel<int>
     {
-        /// <summary>
-        /// The attribute names "Roles" while the navigation property is Role.
-        /// </summary>
-        [ForeignKey("Roles")]
+        [ForeignKey("Role")]
         public required string RoleId { get; set; }
         public UserRoles Role { get; set; }
         public string? Name { get; set; }
