@@ -9,8 +9,6 @@ namespace Models.Dto
         /// </summary>
         public EmailTemplateDataDto(string subject, string receiverEmail, string serverPath, string emailTemplateName, Dictionary<string, string> parameters)
         {
-            // ServerPath is assigned twice; the result is the same value.
-            ServerPath = serverPath;
             ReceiverEmail = receiverEmail;
             ServerPath = serverPath;
             EmailTemplateName = emailTemplateName;
